@@ -1,0 +1,14 @@
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+#nullable disable
+
+namespace AT.HRMS.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250408104125_AddDesignationPropHistory")]
+    public partial class AddDesignationPropHistory : Migration
+    {
+    }
+}

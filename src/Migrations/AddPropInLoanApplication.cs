@@ -1,0 +1,28 @@
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+namespace AT.HRMS.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250409104533_AddPropInLoanApplication")]
+    public partial class AddPropInLoanApplication : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using Volo.Abp.EntityFrameworkCore;
+
+#nullable disable
+
+namespace AT.HRMS.Migrations
+{
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250303101230_CountryIdpropInCity")]
+    public partial class CountryIdpropInCity:Migration
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace AT.HRMS.Migrations
+{
+    /// <inheritdoc />
+    public partial class EmployeeBenifitsSalaryAllowance : Migration
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace AT.HRMS.Migrations
+{
+    /// <inheritdoc />
+    public partial class EmployeeChanges : Migration
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Volo.Abp.EntityFrameworkCore;
+
+#nullable disable
+
+namespace AT.HRMS.Migrations
+{
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250321113030_EmployeeFieldsnullAble")]
+    public partial class EmployeeFieldsnullAble : Migration
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace AT.HRMS.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250102101046_Jobposition")]
+    public partial class Jobposition : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace AT.HRMS.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20240807080713_LookUpForEmployee")]
+    public partial class LookUpForEmployee : Migration
+    {
+
+    }
+}

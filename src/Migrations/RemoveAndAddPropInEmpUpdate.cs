@@ -1,0 +1,16 @@
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations.Builders;
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+
+#nullable disable
+
+namespace AT.HRMS.Migrations
+{
+    public partial class RemoveAndAddPropInEmpUpdate : Migration
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+namespace AT.HRMS.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250410130139_UpdateSalaryPaymentType")]
+    public partial class UpdateSalaryPaymentType : Migration
+    {
+    }
+}
