@@ -1,6 +1,5 @@
 using AT.HRMS.AttendanceStatusess;
 using AT.HRMS.AttendanceTypes;
-using AT.HRMS.Employees;
 using AT.HRMS.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore;
 using System.Linq.Expressions;

@@ -1,7 +1,6 @@
 using AT.HRMS.AssetsManagement.AssetsAllocationsItems;
 using AT.HRMS.Loan.SettlementInstallmentDetails;
 using Volo.Abp.Threading;
-using Volo.Abp.EntityFrameworkCore.ValueConverters;
 
 namespace AT.HRMS.EntityFrameworkCore;
 

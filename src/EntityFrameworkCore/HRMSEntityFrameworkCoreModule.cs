@@ -28,6 +28,7 @@ using Microsoft.EntityFrameworkCore;
 using AT.HRMS.Employee.Travel.TravelRecord;
 using AT.HRMS.Loan.SettlementInstallmentDetails;
 using AT.HRMS.AssetsManagement.AssetsAllocationsItems;
+using AT.HRMS.AssetsManagement.AssetsAllocations;
 
 namespace AT.HRMS.EntityFrameworkCore;
 
@@ -73,6 +74,7 @@ public class HRMSEntityFrameworkCoreModule : AbpModule
         // interface; each resolution yields a new instance.
         context.Services.AddTransient<ISettlementInstallmentDetailsRepository, SettlementInstallmentDetailRepository>();
         context.Services.AddTransient<IAssetsAllocationsItemRepository, AssetsAllocationsItemRepository>();
+        context.Services.AddTransient<IAssetsAllocationRepository, AssetsAllocationsRepository>();
 
         Configure<AbpDbContextOptions>(options =>
         {

@@ -1,0 +1,8 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Allownce.AllowanceItems;
+
+public class AllowanceItem : Entity<int>
+{
+    public int EmployeeBenifitId { get; set; }
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Allownce.AllowanceTypes;
+
+public class AllowanceType : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.Allownce.AllowncesRecords;
+
+public interface IAllowncesRecordRepository : IRepository<AllowncesRecord, int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Allownce.FuelAllowance;
+
+public class FuelRate : Entity<int>
+{
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.AssetsManagement.AssetNonConsumables;
+
+public class AssetNonConsumable : Entity<int>
+{
+    public int AssetsTypeId { get; set; }
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.AssetsManagement.AssetsTypes;
+
+public class AssetsType : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.AssetsManagement.AssetsTypes;
+
+public interface IAssetsTypeRepository : IRepository<AssetsType, int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.AssetsManagement.PackSizes;
+
+public class PackSize : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.AttendanceMachine;
+
+public interface IMachineRepository : IRepository<Machine, int>
+{
+}

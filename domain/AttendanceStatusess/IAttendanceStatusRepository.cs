@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.AttendanceStatusess;
+
+public interface IAttendanceStatusRepository : IRepository<AttendanceStatus, int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.AttendanceTypes;
+
+public class AttendanceType : Entity<int>
+{
+}

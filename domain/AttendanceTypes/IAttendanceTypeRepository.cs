@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.AttendanceTypes;
+
+public interface IAttendanceTypeRepository : IRepository<AttendanceType, int>
+{
+}

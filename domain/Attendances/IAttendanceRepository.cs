@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.Attendances;
+
+public interface IAttendanceRepository : IRepository<Attendance, int>
+{
+}

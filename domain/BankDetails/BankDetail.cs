@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.BankDetails;
+
+public class BankDetail : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.BankDetails;
+
+public interface IBankDetailRepository : IRepository<BankDetail, int>
+{
+}

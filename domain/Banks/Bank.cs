@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Banks;
+
+public class Bank : Entity<int>
+{
+}

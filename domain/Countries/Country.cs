@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Countries;
+
+public class Country : Entity<int>
+{
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.CurrencyTypes;
+
+public class CurrencyType : Entity<int>
+{
+    public string CurrencyName { get; set; }
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.CurrencyTypes;
+
+public interface ICurrencyTypeRepository : IRepository<CurrencyType, int>
+{
+}

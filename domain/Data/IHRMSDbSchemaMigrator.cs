@@ -1,0 +1,8 @@
+using System.Threading.Tasks;
+
+namespace AT.HRMS.Data;
+
+public interface IHRMSDbSchemaMigrator
+{
+    Task MigrateAsync();
+}

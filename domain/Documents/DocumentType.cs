@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Documents;
+
+public class DocumentType : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Employee.BloodGroups;
+
+public class EmployeeBloodGroup : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Employee.EmploymentTypes;
+
+public class EmploymentType : Entity<int>
+{
+}

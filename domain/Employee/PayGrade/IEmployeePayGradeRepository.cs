@@ -1,0 +1,8 @@
+using AT.HRMS.Employee.PayGrades;
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.Employee.PayGrade;
+
+public interface IEmployeePayGradeRepository : IRepository<EmployeePayGrade, int>
+{
+}

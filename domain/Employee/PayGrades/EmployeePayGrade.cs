@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Employee.PayGrades;
+
+public class EmployeePayGrade : Entity<int>
+{
+}

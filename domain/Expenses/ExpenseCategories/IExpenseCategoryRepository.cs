@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.Expenses.ExpenseCategories;
+
+public interface IExpenseCategoryRepository : IRepository<ExpenseCategory, int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Expenses.PaymentMethods;
+
+public class PaymentMethod : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Genders;
+
+public class Gender : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace AT.HRMS;
+
+public class HRMSDomainModule : AbpModule
+{
+}

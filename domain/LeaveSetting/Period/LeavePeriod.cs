@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.LeaveSetting.Period;
+
+public class LeavePeriod : Entity<int>
+{
+}

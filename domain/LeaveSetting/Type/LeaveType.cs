@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.LeaveSetting.Type;
+
+public class LeaveType : Entity<int>
+{
+}

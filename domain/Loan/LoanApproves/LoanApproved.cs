@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Loan.LoanApproves;
+
+public class LoanApproved : Entity<int>
+{
+}

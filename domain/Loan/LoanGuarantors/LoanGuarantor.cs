@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Loan.LoanGuarantors;
+
+public class LoanGuarantor : Entity<int>
+{
+}

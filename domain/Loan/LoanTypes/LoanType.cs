@@ -1,0 +1,8 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Loan.LoanTypes;
+
+public class LoanType : Entity<int>
+{
+    public bool Approval { get; set; }
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.Loan.SettlementInstallmentDetails;
+
+public interface ISettlementInstallmentDetailsRepository : IRepository<SettlementInstallmentDetail, int>
+{
+}

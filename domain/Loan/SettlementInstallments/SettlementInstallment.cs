@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Loan.SettlementInstallments;
+
+public class SettlementInstallment : Entity<int>
+{
+}

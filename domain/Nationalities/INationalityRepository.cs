@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.Nationalities;
+
+public interface INationalityRepository : IRepository<Nationality, int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Nationalities;
+
+public class Nationality : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Organization.ChartOfAccounts.AccountTypes;
+
+public class AccountType : Entity<int>
+{
+}

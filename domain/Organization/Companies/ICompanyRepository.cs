@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace AT.HRMS.Organization.Companies;
+
+public interface ICompanyRepository : IRepository<Company, int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Organization.CompanyTypes;
+
+public class CompanyType : Entity<int>
+{
+}

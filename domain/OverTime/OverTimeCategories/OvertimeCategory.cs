@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.OverTime.OverTimeCategories;
+
+public class OvertimeCategory : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.PayRoll.salarysheetmasters;
+
+public class SalarySheetMaster : Entity<int>
+{
+}

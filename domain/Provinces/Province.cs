@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Provinces;
+
+public class Province : Entity<int>
+{
+}

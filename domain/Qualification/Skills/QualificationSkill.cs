@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.Qualification.Skills;
+
+public class QualificationSkill : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.SalaryTypes.SalaryPaymentTypes;
+
+public class SalaryPaymentType : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.States;
+
+public class State : Entity<int>
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Domain.Entities;
+
+namespace AT.HRMS.VisitorTransaction.VisitorTypes;
+
+public class VisitorType : Entity<int>
+{
+}
