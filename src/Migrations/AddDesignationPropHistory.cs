@@ -10,5 +10,14 @@ namespace AT.HRMS.Migrations
     [Migration("20250408104125_AddDesignationPropHistory")]
     public partial class AddDesignationPropHistory : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

@@ -12,6 +12,25 @@ namespace AT.HRMS.Migrations
     [Migration("20250616063120_AddEmployeeIdSalarySheet")]
     public partial class AddEmployeeIdSalarySheet : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<int>(
+                name: "EmployeeId",
+                table: "SalarySheets",
+                type: "int",
+                nullable: false,
+                defaultValue: 0);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "EmployeeId",
+                table: "SalarySheets");
+        }
+
         public AddEmployeeIdSalarySheet()
         {
         }

@@ -14,13 +14,31 @@ namespace AT.HRMS.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.AddColumn<string>(
+                name: "InvoiceNumber",
+                table: "FineAmounts",
+                type: "nvarchar(max)",
+                nullable: false,
+                defaultValue: "");
 
+            migrationBuilder.AddColumn<string>(
+                name: "InvoiceNumber",
+                table: "LeaveApplications",
+                type: "nvarchar(max)",
+                nullable: false,
+                defaultValue: "");
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DropColumn(
+                name: "InvoiceNumber",
+                table: "FineAmounts");
 
+            migrationBuilder.DropColumn(
+                name: "InvoiceNumber",
+                table: "LeaveApplications");
         }
     }
 }

@@ -1,12 +1,57 @@
 #nullable disable
 
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace AT.HRMS.Migrations
 {
     /// <inheritdoc />
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250618100000_AddLoanReturnDetail")]
     public partial class AddLoanReturnDetail : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "OutstandingLoan",
+                table: "LoanReturns");
+
+            migrationBuilder.DropColumn(
+                name: "ReturnAmount",
+                table: "LoanReturns");
+
+            migrationBuilder.RenameColumn(
+                name: "TotalLoan",
+                table: "LoanReturns",
+                newName: "TotalReturnAmount");
+
+            migrationBuilder.CreateTable(
+                name: "LoanReturnDetails",
+                columns: table => new
+                {
+                    Id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    LoanReturnId = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_LoanReturnDetails", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_LoanReturnDetails_LoanReturns_LoanReturnId",
+                        column: x => x.LoanReturnId,
+                        principalTable: "LoanReturns",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_LoanReturnDetails_LoanReturnId",
+                table: "LoanReturnDetails",
+                column: "LoanReturnId");
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

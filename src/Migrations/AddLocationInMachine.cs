@@ -10,5 +10,22 @@ namespace AT.HRMS.Migrations
     [Migration("20250506074409_AddLocationInMachine")]
     public partial class AddLocationInMachine : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<string>(
+                name: "Location",
+                table: "Machines",
+                type: "nvarchar(max)",
+                nullable: true);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "Location",
+                table: "Machines");
+        }
     }
 }

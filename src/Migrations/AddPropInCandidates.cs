@@ -10,5 +10,14 @@ namespace AT.HRMS.Migrations
     [Migration("20250626131352_AddPropInCandidates")]
     public partial class AddPropInCandidates : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace AT.HRMS.Migrations
             // column, not the data.
             migrationBuilder.DropColumn(
                 name: "CompanyName",
-                table: "AppCompanies");
+                table: "Companies");
         }
 
         /// <inheritdoc />
@@ -28,7 +28,7 @@ namespace AT.HRMS.Migrations
             // null.
             migrationBuilder.AddColumn<string>(
                 name: "CompanyName",
-                table: "AppCompanies",
+                table: "Companies",
                 type: "nvarchar(max)",
                 nullable: true);
         }

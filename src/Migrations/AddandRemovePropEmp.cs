@@ -11,5 +11,14 @@ namespace AT.HRMS.Migrations
     [Migration("20250311055327_AddandRemovePropEmp")]
     public partial class AddandRemovePropEmp : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

@@ -1,5 +1,7 @@
 #nullable disable
 
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -7,8 +9,27 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace AT.HRMS.Migrations
 {
     /// <inheritdoc />
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250127050000_Attendance")]
     public partial class Attendance : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateTable(
+                name: "Attendances",
+                columns: table => new
+                {
+                    Id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    Employeeid = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Attendances", x => x.Id);
+                });
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

@@ -13,5 +13,14 @@ namespace AT.HRMS.Migrations
     [Migration("20250319082512_BranchAdd")]
     public partial class BranchAdd : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

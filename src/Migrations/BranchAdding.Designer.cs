@@ -12,6 +12,16 @@ namespace AT.HRMS.Migrations;
 [Migration("20250319061409_BranchAdding")]
 public partial class BranchAdding : Migration
 {
+    /// <inheritdoc />
+    protected override void Up(MigrationBuilder migrationBuilder)
+    {
+    }
+
+    /// <inheritdoc />
+    protected override void Down(MigrationBuilder migrationBuilder)
+    {
+    }
+
     public BranchAdding()
     {
     }

@@ -13,5 +13,23 @@ namespace AT.HRMS.Migrations
     [Migration("20250303101230_CountryIdpropInCity")]
     public partial class CountryIdpropInCity:Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<int>(
+                name: "CountryId",
+                table: "Cities",
+                type: "int",
+                nullable: false,
+                defaultValue: 0);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "CountryId",
+                table: "Cities");
+        }
     }
 }

@@ -12,5 +12,14 @@ namespace AT.HRMS.Migrations
     [Migration("20250101080833_EmploymentType")]
     public partial class EmploymentType : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

@@ -11,5 +11,14 @@ namespace AT.HRMS.Migrations
     [Migration("20250502100857_EspensesIdAdded")]
     public partial class EspensesIdAdded : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

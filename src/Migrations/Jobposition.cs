@@ -3,14 +3,91 @@ using AT.HRMS.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Volo.Abp.EntityFrameworkCore.Migrations;
 
 #nullable disable
 
 namespace AT.HRMS.Migrations
 {
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250102101046_Jobposition")]
     public partial class Jobposition : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateTable(
+                name: "JobPositions",
+                columns: table => new
+                {
+                    Id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    DepartmentId = table.Column<int>(type: "int", nullable: false),
+                    EmploymentTypeId = table.Column<int>(type: "int", nullable: false),
+                    ExperienceLevelId = table.Column<int>(type: "int", nullable: false),
+                    EducationLevelId = table.Column<int>(type: "int", nullable: false),
+                    JobFunctionId = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_JobPositions", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_JobPositions_Departments_DepartmentId",
+                        column: x => x.DepartmentId,
+                        principalTable: "Departments",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                    table.ForeignKey(
+                        name: "FK_JobPositions_EmploymentTypes_EmploymentTypeId",
+                        column: x => x.EmploymentTypeId,
+                        principalTable: "EmploymentTypes",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                    table.ForeignKey(
+                        name: "FK_JobPositions_ExperienceLevels_ExperienceLevelId",
+                        column: x => x.ExperienceLevelId,
+                        principalTable: "ExperienceLevels",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                    table.ForeignKey(
+                        name: "FK_JobPositions_EducationLevels_EducationLevelId",
+                        column: x => x.EducationLevelId,
+                        principalTable: "EducationLevels",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                    table.ForeignKey(
+                        name: "FK_JobPositions_JobFunctions_JobFunctionId",
+                        column: x => x.JobFunctionId,
+                        principalTable: "JobFunctions",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Cascade);
+                });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_JobPositions_DepartmentId",
+                table: "JobPositions",
+                column: "DepartmentId");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_JobPositions_EmploymentTypeId",
+                table: "JobPositions",
+                column: "EmploymentTypeId");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_JobPositions_ExperienceLevelId",
+                table: "JobPositions",
+                column: "ExperienceLevelId");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_JobPositions_EducationLevelId",
+                table: "JobPositions",
+                column: "EducationLevelId");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_JobPositions_JobFunctionId",
+                table: "JobPositions",
+                column: "JobFunctionId");
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

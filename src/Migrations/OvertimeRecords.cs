@@ -10,8 +10,50 @@ using Volo.Abp.EntityFrameworkCore;
 
 namespace AT.HRMS.Migrations
 {
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20241220100000_OvertimeRecords")]
     public partial class OvertimeRecords : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateTable(
+                name: "OvertimeRecords",
+                columns: table => new
+                {
+                    Id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    DepartmentId = table.Column<int>(type: "int", nullable: false),
+                    EmployeeId = table.Column<int>(type: "int", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_OvertimeRecords", x => x.Id);
+                    table.ForeignKey(
+                        name: "FK_OvertimeRecords_Departments_DepartmentId",
+                        column: x => x.DepartmentId,
+                        principalTable: "Departments",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                    table.ForeignKey(
+                        name: "FK_OvertimeRecords_Employees_EmployeeId",
+                        column: x => x.EmployeeId,
+                        principalTable: "Employees",
+                        principalColumn: "Id",
+                        onDelete: ReferentialAction.Restrict);
+                });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_OvertimeRecords_DepartmentId",
+                table: "OvertimeRecords",
+                column: "DepartmentId");
+
+            migrationBuilder.CreateIndex(
+                name: "IX_OvertimeRecords_EmployeeId",
+                table: "OvertimeRecords",
+                column: "EmployeeId");
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

@@ -1,5 +1,7 @@
 #nullable disable
 
+using AT.HRMS.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -7,7 +9,18 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace AT.HRMS.Migrations
 {
     /// <inheritdoc />
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250326100000_RemoveAndAddPropInEmp")]
     public partial class RemoveAndAddPropInEmp : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

@@ -10,7 +10,18 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace AT.HRMS.Migrations
 {
+    [DbContext(typeof(HRMSDbContext))]
+    [Migration("20250326110000_RemoveAndAddPropInEmpUpdate")]
     public partial class RemoveAndAddPropInEmpUpdate : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

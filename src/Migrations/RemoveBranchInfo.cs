@@ -10,6 +10,22 @@ namespace AT.HRMS.Migrations
     [Migration("20250324110851_RemoveBranchInfo")]
     public partial class RemoveBranchInfo : Migration
     {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateTable(
+                name: "BranchesInfo",
+                columns: table => new
+                {
+                    Id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_BranchesInfo", x => x.Id);
+                });
+        }
+
         /// <summary>
         /// Only Up is shown here; rolling back relies on a Down that recreates the table, since
         /// dropping it discards its rows.

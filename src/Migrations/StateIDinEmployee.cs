@@ -10,4 +10,21 @@ namespace AT.HRMS.Migrations;
 [Migration("20250407095128_StateIDinEmployee")]
 public partial class StateIDinEmployee : Migration
 {
+    /// <inheritdoc />
+    protected override void Up(MigrationBuilder migrationBuilder)
+    {
+        migrationBuilder.AddColumn<int>(
+            name: "StateId",
+            table: "Employees",
+            type: "int",
+            nullable: true);
+    }
+
+    /// <inheritdoc />
+    protected override void Down(MigrationBuilder migrationBuilder)
+    {
+        migrationBuilder.DropColumn(
+            name: "StateId",
+            table: "Employees");
+    }
 }

@@ -11,5 +11,14 @@ namespace AT.HRMS.Migrations
     [Migration("20250127063131_addpropertyinAttendance")]
     public partial class addpropertyinAttendance : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

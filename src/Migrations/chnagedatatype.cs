@@ -13,5 +13,14 @@ namespace AT.HRMS.Migrations
     [Migration("20250107111943_chnagedatatype")]
     public partial class chnagedatatype : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

@@ -1,5 +1,5 @@
 #pragma warning disable CS0105
-using CALRIVAN.HRMS.EntityFrameworkCore;
+using AT.HRMS.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
@@ -7,12 +7,21 @@ using Volo.Abp.EntityFrameworkCore;
 
 #nullable disable
 
-namespace CALRIVAN.HRMS.Migrations
+namespace AT.HRMS.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(HRMSDbContext))]
     [Migration("20250321090916_RemoveBranchIdProp")]
-    /// <inheritdoc />
     public partial class RemoveBranchIdProp : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+        }
     }
 }

@@ -1,10 +1,10 @@
-using CALRIVAN.HRMS.EntityFrameworkCore;
+using AT.HRMS.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
 
-namespace CALRIVAN.HRMS.Migrations
+namespace AT.HRMS.Migrations
 {
     /// <inheritdoc />
     [DbContext(typeof(HRMSDbContext))]
