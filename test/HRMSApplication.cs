@@ -1,8 +1,12 @@
 using System;
 using System.Threading.Tasks;
+using AT.HRMS.Countries;
+using AT.HRMS.Employee.Employees;
 using AT.HRMS.EntityFrameworkCore;
+using AT.HRMS.Genders;
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp;
+using Volo.Abp.Domain.Entities;
 using Volo.Abp.Domain.Repositories;
 using Volo.Abp.EntityFrameworkCore.Sqlite;
 using Volo.Abp.Modularity;
@@ -37,7 +41,21 @@ public sealed class HRMSApplication : IAsyncDisposable
 
     public T Get<T>() => Services.GetRequiredService<T>();
 
-    public IRepository<T, int> Repository<T>() where T : class, Volo.Abp.Domain.Entities.IEntity<int> => Get<IRepository<T, int>>();
+    public IRepository<T, int> Repository<T>() where T : class, IEntity<int> => Get<IRepository<T, int>>();
+
+    public Task<T> InsertAsync<T>(T entity) where T : class, IEntity<int> => Repository<T>().InsertAsync(entity);
+
+    /// <summary>Stores an employee with its required country, gender and marital status.</summary>
+    public async Task<Employee.Employees.Employee> NewEmployeeAsync(int? departmentId = null)
+    {
+        return await Get<IEmployeeRepository>().InsertAsync(new Employee.Employees.Employee
+        {
+            CountryId = (await InsertAsync(new Country())).Id,
+            GenderId = (await InsertAsync(new Gender())).Id,
+            MaritalStatusId = (await InsertAsync(new MaritalStatus.MaritalStatus())).Id,
+            DepartmentId = departmentId
+        });
+    }
 
     public async ValueTask DisposeAsync()
     {
