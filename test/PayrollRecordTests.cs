@@ -24,18 +24,17 @@ public class PayrollRecordTests
         await using var app = await HRMSApplication.StartAsync();
         var department = await app.InsertAsync(new Department());
         var employee = await app.NewEmployeeAsync(department.Id);
-        var ids = (DepartmentId: department.Id, EmployeeId: employee.Id);
         await app.Get<IAllowanceTypeRepository>().InsertAsync(new AllowanceType());
         await app.Get<IFuelRateRepository>().InsertAsync(new FuelRate());
         var records = app.Get<IAllowncesRecordRepository>();
-        var record = await records.InsertAsync(new AllowncesRecord { DepartmentId = ids.DepartmentId, EmployeeId = ids.EmployeeId });
+        var record = await records.InsertAsync(new AllowncesRecord { DepartmentId = department.Id, EmployeeId = employee.Id });
         var benefit = await app.InsertAsync(new EmployeeBenifit { EmployeeId = employee.Id, SalaryTypeId = (await app.InsertAsync(new SalaryType())).Id });
         var item = await app.Get<IAllowanceItemRepository>().InsertAsync(new AllowanceItem { EmployeeBenifitId = benefit.Id });
         await app.InsertAsync(new OvertimeCategory());
         await app.InsertAsync(new OffdayWork());
-        var overtime = await app.InsertAsync(new OvertimeRecord { DepartmentId = ids.DepartmentId, EmployeeId = ids.EmployeeId });
-        await app.InsertAsync(new FineAmount { DepartmentId = ids.DepartmentId, EmployeeId = ids.EmployeeId, InvoiceNumber = "F-1" });
-        var fineTime = await app.InsertAsync(new FineTime { DepartmentId = ids.DepartmentId, EmployeeId = ids.EmployeeId, InvoiceNumber = "T-1" });
+        var overtime = await app.InsertAsync(new OvertimeRecord { DepartmentId = department.Id, EmployeeId = employee.Id });
+        await app.InsertAsync(new FineAmount { DepartmentId = department.Id, EmployeeId = employee.Id, InvoiceNumber = "F-1" });
+        var fineTime = await app.InsertAsync(new FineTime { DepartmentId = department.Id, EmployeeId = employee.Id, InvoiceNumber = "T-1" });
 
         Assert.Equal(benefit.Id, (await app.Get<IAllowanceItemRepository>().GetAsync(item.Id)).EmployeeBenifitId);
         Assert.Equal(employee.Id, (await records.GetAsync(record.Id)).EmployeeId);
