@@ -15,52 +15,64 @@ namespace AT.HRMS.Tests;
 public class MigrationTests
 {
     [Fact]
-    public void Applying_every_migration_in_order_gives_the_model_tables_and_columns()
+    public void Applying_every_migration_in_order_gives_the_model_tables_and_columns_and_reverting_them_leaves_no_table()
     {
         using var dbContext = new HRMSDbContext(new DbContextOptionsBuilder<HRMSDbContext>().UseSqlServer().Options);
         var migrationsAssembly = dbContext.GetService<IMigrationsAssembly>();
+        var migrations = migrationsAssembly.Migrations.OrderBy(m => m.Key)
+            .Select(m => (Id: m.Key, Migration: migrationsAssembly.CreateMigration(m.Value, dbContext.Database.ProviderName))).ToList();
         var tables = new Dictionary<string, HashSet<string>>();
-        foreach (var (id, type) in migrationsAssembly.Migrations.OrderBy(m => m.Key))
+        foreach (var (id, migration) in migrations)
         {
-            var migration = migrationsAssembly.CreateMigration(type, dbContext.Database.ProviderName);
-            foreach (var operation in migration.UpOperations)
-            {
-                switch (operation)
-                {
-                    case CreateTableOperation create:
-                        Assert.True(tables.TryAdd(create.Name, create.Columns.Select(c => c.Name).ToHashSet()), $"{id} creates {create.Name} twice");
-                        Assert.All(create.ForeignKeys, fk => Assert.True(fk.PrincipalTable == create.Name || tables.ContainsKey(fk.PrincipalTable), $"{id}: {fk.Name}"));
-                        break;
-                    case DropTableOperation drop:
-                        Assert.True(tables.Remove(drop.Name), $"{id} drops {drop.Name}");
-                        break;
-                    case RenameTableOperation rename:
-                        Assert.True(tables.Remove(rename.Name, out var renamed), $"{id} renames {rename.Name}");
-                        tables.Add(rename.NewName, renamed);
-                        break;
-                    case AddColumnOperation add:
-                        Assert.True(tables[add.Table].Add(add.Name), $"{id} adds {add.Table}.{add.Name}");
-                        break;
-                    case DropColumnOperation drop:
-                        Assert.True(tables[drop.Table].Remove(drop.Name), $"{id} drops {drop.Table}.{drop.Name}");
-                        break;
-                    case RenameColumnOperation rename:
-                        Assert.True(tables[rename.Table].Remove(rename.Name), $"{id} renames {rename.Table}.{rename.Name}");
-                        tables[rename.Table].Add(rename.NewName);
-                        break;
-                    case AlterColumnOperation alter:
-                        Assert.Contains(alter.Name, tables[alter.Table]);
-                        break;
-                    case AddForeignKeyOperation fk:
-                        Assert.True(tables.ContainsKey(fk.Table) && tables.ContainsKey(fk.PrincipalTable), $"{id}: {fk.Name}");
-                        break;
-                }
-            }
+            Apply(tables, id, migration.UpOperations);
         }
 
         var model = dbContext.Model.GetRelationalModel().Tables.ToDictionary(t => t.Name, t => t.Columns.Select(c => c.Name).Order().ToList());
         Assert.Equal(model.Keys.Order(), tables.Keys.Order());
         Assert.All(model, table => Assert.Equal(table.Value, tables[table.Key].Order()));
+
+        foreach (var (id, migration) in Enumerable.Reverse(migrations))
+        {
+            Apply(tables, id, migration.DownOperations);
+        }
+        Assert.Empty(tables.Keys);
+    }
+
+    private static void Apply(Dictionary<string, HashSet<string>> tables, string id, IEnumerable<MigrationOperation> operations)
+    {
+        foreach (var operation in operations)
+        {
+            switch (operation)
+            {
+                case CreateTableOperation create:
+                    Assert.True(tables.TryAdd(create.Name, create.Columns.Select(c => c.Name).ToHashSet()), $"{id} creates {create.Name} twice");
+                    Assert.All(create.ForeignKeys, fk => Assert.True(fk.PrincipalTable == create.Name || tables.ContainsKey(fk.PrincipalTable), $"{id}: {fk.Name}"));
+                    break;
+                case DropTableOperation drop:
+                    Assert.True(tables.Remove(drop.Name), $"{id} drops {drop.Name}");
+                    break;
+                case RenameTableOperation rename:
+                    Assert.True(tables.Remove(rename.Name, out var renamed), $"{id} renames {rename.Name}");
+                    tables.Add(rename.NewName, renamed);
+                    break;
+                case AddColumnOperation add:
+                    Assert.True(tables[add.Table].Add(add.Name), $"{id} adds {add.Table}.{add.Name}");
+                    break;
+                case DropColumnOperation drop:
+                    Assert.True(tables[drop.Table].Remove(drop.Name), $"{id} drops {drop.Table}.{drop.Name}");
+                    break;
+                case RenameColumnOperation rename:
+                    Assert.True(tables[rename.Table].Remove(rename.Name), $"{id} renames {rename.Table}.{rename.Name}");
+                    tables[rename.Table].Add(rename.NewName);
+                    break;
+                case AlterColumnOperation alter:
+                    Assert.Contains(alter.Name, tables[alter.Table]);
+                    break;
+                case AddForeignKeyOperation fk:
+                    Assert.True(tables.ContainsKey(fk.Table) && tables.ContainsKey(fk.PrincipalTable), $"{id}: {fk.Name}");
+                    break;
+            }
+        }
     }
 
     [Fact]

@@ -21,21 +21,6 @@ namespace AT.HRMS.Migrations
 
             migrationBuilder.DropTable(
                 name: "AttendanceTypes");
-
-            migrationBuilder.DropTable(
-                name: "EmployeeTravelRecords");
-
-            migrationBuilder.DropTable(
-                name: "VisitorItems");
-
-            migrationBuilder.DropTable(
-                name: "EmployeeTravelWays");
-
-            migrationBuilder.DropTable(
-                name: "VisitorTransactions");
-
-            migrationBuilder.DropTable(
-                name: "VisitorTypes");
         }
     }
 }
